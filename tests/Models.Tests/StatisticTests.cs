@@ -31,10 +31,10 @@ namespace Models.Tests
             var data = new DocumentTranslationStatisticData("docx", new CultureInfo("de"),
                 formality: DocTransStatisticFormality.Formal, fileSizeBytes: 2048);
             var statistic = new DocumentTranslationStatistic(
-                DocumentTranslationStatisticKind.TranslationSuccessful, ViewOpenedKind.Feedback, data);
+                DocumentTranslationStatisticKind.TranslationSuccessful, ViewOpenedKind.DocumentTranslator, data);
             Assert.Equal("doctrans", statistic.StatisticType);
             Assert.Equal(DocumentTranslationStatisticKind.TranslationSuccessful, statistic.Kind);
-            Assert.Equal(ViewOpenedKind.Feedback, statistic.ViewOpenedKind);
+            Assert.Equal(ViewOpenedKind.DocumentTranslator, statistic.ViewOpenedKind);
             Assert.Same(data, statistic.Data);
             Assert.Equal("de", data.TargetLanguage.Name);
             Assert.Equal(DocTransStatisticFormality.Formal, data.Formality);
