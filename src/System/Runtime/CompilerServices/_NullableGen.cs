@@ -5,8 +5,8 @@ namespace System.Runtime.CompilerServices
     internal sealed class NullableContextAttribute : Attribute {
         public readonly byte Flag;
 
-        public NullableContextAttribute(byte a) {
-            Flag = a;
+        public NullableContextAttribute(byte flag) {
+            Flag = flag;
         }
     }
 
@@ -14,12 +14,12 @@ namespace System.Runtime.CompilerServices
     internal sealed class NullableAttribute : Attribute {
         public readonly byte[] NullableFlags;
 
-        public NullableAttribute(byte a) {
-            NullableFlags = new byte[]{a};
+        public NullableAttribute(byte flag) {
+            NullableFlags = new byte[]{flag};
         }
 
-        public NullableAttribute(byte[] a) {
-            NullableFlags = a;
+        public NullableAttribute(byte[] flags) {
+            NullableFlags = flags;
         }
     }
 #endif
